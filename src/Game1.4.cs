@@ -3,7 +3,6 @@ using System;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;
-using Microsoft.Xna.Framework.GamerServices;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Media;
@@ -18,12 +17,6 @@ namespace Yoyo_Hand_ver1
     /// </summary>
     public partial class Game1 : Microsoft.Xna.Framework.Game
     {
-        /// <summary>
-        /// Direction of the level 22 blue platform. True lowers its Y each frame. It flips only at
-        /// the bounds checked in level22_update_method, so it persists across frames and level
-        /// re-entries.
-        /// </summary>
-        bool floating_plat_move_up;            //Boolean to check if platform is moving up or down in level 22
 
         /// <summary>
         /// Per-frame update for level 22. submenu_update_method runs every frame, but the level

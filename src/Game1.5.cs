@@ -1,7 +1,6 @@
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;
-using Microsoft.Xna.Framework.GamerServices;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Media;
@@ -14,100 +13,6 @@ namespace Yoyo_Hand_ver1
     public partial class Game1 : Microsoft.Xna.Framework.Game
     {
 
-        //extra boss 1 variables
-        Rectangle yoyohand_stading_rect;
-        Rectangle block_0_600_rect;
-        Rectangle block_100_600_rect;
-        Rectangle block_150_600_rect;
-        Rectangle block_50_600_rect;
-        Rectangle block_200_600_rect;
-        Rectangle block_250_600_rect;
-        Rectangle block_300_600_rect;
-        Rectangle block_350_600_rect;
-        Rectangle block_400_600_rect;
-        Rectangle block_450_600_rect;
-        Rectangle block_500_600_rect;
-        Rectangle block_550_600_rect;
-        Rectangle block_600_600_rect;
-        Rectangle block_650_600_rect;
-        Rectangle block_700_600_rect;
-        Rectangle block_750_600_rect;
-        Rectangle block_800_600_rect;
-        Rectangle block_850_600_rect;
-        Rectangle block_900_600_rect;
-        Rectangle block_950_600_rect;
-        Rectangle block_1000_600_rect;
-        Rectangle block_1050_600_rect;
-        Rectangle block_1100_600_rect;
-        Rectangle block_1150_600_rect;
-
-        Rectangle block_0_550_rect;
-
-        Rectangle yoyohand_throw4_rect;
-
-        Rectangle starting_position_rect;
-
-        Rectangle floating_plat_rect1;
-
-        Rectangle boss_bar_rect;
-        Rectangle boss_bar_slider_rect;
-
-        Rectangle waspking_rect;
-        Rectangle waspking_stinger_rect1;
-        Rectangle waspking_stinger_rect2;
-        Rectangle waspking_stinger_rect3;
-        Rectangle waspking_stinger_rect4;
-        Rectangle waspking_stinger_rect5;
-        Rectangle waspking_branch_rect;
-        Rectangle waspking_hive_rect;
-
-        int wasp_king_timer;
-        int wasp_king_health;
-        int waspking_hive_timer;
-        int waspking_angry_timer;
-
-        int waspking_death_timer;
-
-        Rectangle spring_yoyo_picup_rect;
-        
-
-        
-        GameState state;
-        int state_int;
-        bool has_spring_yoyo;
-        bool submenu_active;
-        bool block_collision;
-
-        int jump_timer;
-        
-        int lives;
-
-        bool initialize_level_positions;
-
-        int talk_timer;
-
-        bool extra_boss1_dead;
-
-        int cutsceen_timer;
-
-        bool reverse_entrance;
-
-        bool floating_plat_move_up;
-
-        /// <summary>
-        /// These five flags form a fixed pool of stingers. At most five can be in flight at once.
-        /// </summary>
-        bool waspking_stinger_active1;
-        bool waspking_stinger_active2;
-        bool waspking_stinger_active3;
-        bool waspking_stinger_active4;
-        bool waspking_stinger_active5;
-
-        bool stinger_picked;
-
-        bool wasp_king_face_right;
-
-        bool waspking_hive_hit;
 
 
 
