@@ -711,11 +711,19 @@ namespace Yoyo_Hand_ver1
                 // animation places it.
                 yoyohand_throw4_rect.Width = 125;
                 yoyohand_throw4_rect.Height = 57;
-                // Frame timings: positions change at throw_timer 0, 2, 5, 8, 11, 14 and 17, out to
-                // X-57 at 8 and back. Only the left-facing case sets positions here, so a
-                // right-facing throw keeps the rectangles where they last were. throw_timer is
-                // already 1 on the first held frame, so the step at 0 never runs while Space is
-                // held.
+                // Every throw frame stands at the hero's Y. Facing right, the frames start at the
+                // hero's X, the mirror of the left-facing steps below.
+                yoyohand_throw1_rect.Y = yoyohand_throw2_rect.Y = yoyohand_stading_rect.Y;
+                yoyohand_throw3_rect.Y = yoyohand_throw4_rect.Y = yoyohand_stading_rect.Y;
+                if (face_right == true)
+                {
+                    yoyohand_throw1_rect.X = yoyohand_throw2_rect.X = yoyohand_stading_rect.X;
+                    yoyohand_throw3_rect.X = yoyohand_throw4_rect.X = yoyohand_stading_rect.X;
+                }
+                // Frame timings facing left: positions change at throw_timer 0, 2, 5, 8, 11, 14
+                // and 17, out to X-57 at 8 and back, which lines each frame up with the hero's
+                // right edge. throw_timer is already 1 on the first held frame, so the step at 0
+                // never runs while Space is held.
                 if (face_right == false)
                 {
                     if (throw_timer == 0)

@@ -420,6 +420,8 @@ namespace Yoyo_Hand_ver1
         {
             graphics = new GraphicsDeviceManager(this);
             Content.RootDirectory = "Content";
+            // The menus are worked by the mouse alone.
+            IsMouseVisible = true;
         }
     }
 }
