@@ -333,11 +333,6 @@ namespace Yoyo_Hand_ver1
                     }
                     initialize_level_positions = true;
                 }
-                // Runs after the reset block and overwrites the respawn point to (150,200) every
-                // frame. A death therefore returns the player to the left side even after a
-                // reverse entrance.
-                starting_position_rect.X = 150;
-                starting_position_rect.Y = 200;
                 // block_collision starts false each frame. Any intersecting block below sets it
                 // again, so it means "touching ground this frame". Resetting jump_timer marks the
                 // player as grounded.

@@ -393,8 +393,8 @@ namespace Yoyo_Hand_ver1
                     jump_timer = 0;
                     block_collision = true;
                 }
-                // For the raised blocks, a hero whose Y is at or above the block top minus 10 (540
-                // for the Y 550 row) counts as beside the block rather than on it. Horizontal
+                // For the raised blocks, a hero whose Y is below the block top minus 10 (540 for
+                // the Y 550 row) counts as beside the block rather than on it. Horizontal
                 // input is then pushed back 2px, which cancels the shared update's 2px step and
                 // acts as a wall. These checks use the keys passed in, while the shared update
                 // reads the keyboard again.
@@ -402,7 +402,7 @@ namespace Yoyo_Hand_ver1
                 {
                     jump_timer = 0;
                     block_collision = true;
-                    if (yoyohand_stading_rect.Y <= 540)
+                    if (yoyohand_stading_rect.Y > 540)
                     {
                         if (keys.IsKeyDown(Keys.Right))
                         {
@@ -418,7 +418,7 @@ namespace Yoyo_Hand_ver1
                 {
                     jump_timer = 0;
                     block_collision = true;
-                    if (yoyohand_stading_rect.Y <= 540)
+                    if (yoyohand_stading_rect.Y > 540)
                     {
                         if (keys.IsKeyDown(Keys.Right))
                         {
@@ -434,7 +434,7 @@ namespace Yoyo_Hand_ver1
                 {
                     jump_timer = 0;
                     block_collision = true;
-                    if (yoyohand_stading_rect.Y <= 540)
+                    if (yoyohand_stading_rect.Y > 540)
                     {
                         if (keys.IsKeyDown(Keys.Right))
                         {
@@ -450,7 +450,7 @@ namespace Yoyo_Hand_ver1
                 {
                     jump_timer = 0;
                     block_collision = true;
-                    if (yoyohand_stading_rect.Y <= 540)
+                    if (yoyohand_stading_rect.Y > 540)
                     {
                         if (keys.IsKeyDown(Keys.Right))
                         {
@@ -466,7 +466,7 @@ namespace Yoyo_Hand_ver1
                 {
                     jump_timer = 0;
                     block_collision = true;
-                    if (yoyohand_stading_rect.Y <= 540)
+                    if (yoyohand_stading_rect.Y > 540)
                     {
                         if (keys.IsKeyDown(Keys.Right))
                         {
@@ -483,7 +483,7 @@ namespace Yoyo_Hand_ver1
                 {
                     jump_timer = 0;
                     block_collision = true;
-                    if (yoyohand_stading_rect.Y <= 490)
+                    if (yoyohand_stading_rect.Y > 490)
                     {
                         if (keys.IsKeyDown(Keys.Right))
                         {
@@ -499,7 +499,7 @@ namespace Yoyo_Hand_ver1
                 {
                     jump_timer = 0;
                     block_collision = true;
-                    if (yoyohand_stading_rect.Y <= 490)
+                    if (yoyohand_stading_rect.Y > 490)
                     {
                         if (keys.IsKeyDown(Keys.Right))
                         {
@@ -515,7 +515,7 @@ namespace Yoyo_Hand_ver1
                 {
                     jump_timer = 0;
                     block_collision = true;
-                    if (yoyohand_stading_rect.Y <= 490)
+                    if (yoyohand_stading_rect.Y > 490)
                     {
                         if (keys.IsKeyDown(Keys.Right))
                         {
@@ -532,7 +532,7 @@ namespace Yoyo_Hand_ver1
                 {
                     jump_timer = 0;
                     block_collision = true;
-                    if (yoyohand_stading_rect.Y <= 440)
+                    if (yoyohand_stading_rect.Y > 440)
                     {
                         if (keys.IsKeyDown(Keys.Right))
                         {

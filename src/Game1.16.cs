@@ -421,7 +421,7 @@ namespace Yoyo_Hand_ver1
                 spriteBatch.Draw(fade2_tex, forest_backgorund_rect, Color.White);
             }
 
-            if (cutsceen_timer > 449 && cutsceen_timer < 460)
+            if (cutsceen_timer > 459 && cutsceen_timer < 470)
             {
                 spriteBatch.Draw(forest_background_texture, forest_backgorund_rect, Color.White);
                 spriteBatch.Draw(yoyohand_facing_right1_texture, yoyohand_stading_rect, Color.White);
@@ -459,7 +459,7 @@ namespace Yoyo_Hand_ver1
 
 
             // End flushes every deferred draw queued since Begin. It runs even when no block
-            // matched, such as at 50 or below or from 460 on, so Begin and End always stay paired
+            // matched, such as at 50 or below or from 470 on, so Begin and End always stay paired
             // and an empty batch is simply submitted with nothing drawn.
             spriteBatch.End();
         }

@@ -146,6 +146,18 @@ namespace Yoyo_Hand_ver1
                     block_collision = true;
                 }
 
+                if(yoyohand_stading_rect.Intersects(block_650_600_rect))
+                {
+                    jump_timer = 0;
+                    block_collision = true;
+                }
+
+                if(yoyohand_stading_rect.Intersects(block_700_600_rect))
+                {
+                    jump_timer = 0;
+                    block_collision = true;
+                }
+
                 // This is the left exit. Setting reverse_entrance tells screen 17 to place the
                 // hero on its own right-hand side.
                 if(yoyohand_stading_rect.Intersects(block_0_550_rect))
@@ -218,7 +230,7 @@ namespace Yoyo_Hand_ver1
                 }
 
                 // The right-hand exit does nothing until the crown has been handed over. It then
-                // leads to screen 21 with a normal entrance.
+                // leads to screen 21 with a normal entrance, on its left side.
                 if(yoyohand_stading_rect.Intersects(block_700_550_rect))
                 {
                     if(deputy_hand_quest_complete == true)
@@ -226,6 +238,7 @@ namespace Yoyo_Hand_ver1
                         initialize_level_positions = false;
 
                         reverse_entrance = false;
+                        reverse_entrance_city = 0;
 
                         state_int = 21;
                         state = GameState.level21;

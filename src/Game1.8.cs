@@ -306,7 +306,7 @@ namespace Yoyo_Hand_ver1
                 {
                     jump_timer = 0;
                     block_collision = true;
-                    if (yoyohand_stading_rect.Y > 700)
+                    if (yoyohand_stading_rect.Y > 500)
                     {
                         if (keys.IsKeyDown(Keys.Right))
                         {
