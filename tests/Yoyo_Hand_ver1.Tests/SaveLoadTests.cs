@@ -59,6 +59,27 @@ namespace Yoyo_Hand_ver1.Tests
         }
 
         [Fact]
+        public void Level_15s_pause_menu_load_returns_to_the_saved_level()
+        {
+            using (Play play = new Play())
+            {
+                play.Set("state", "level12");
+                play.Frames(5);
+                play.Set("has_soup", true);
+                SaveFromPauseMenu(play);
+                play.Click(1085, 53);
+                play.Set("has_soup", false);
+                play.Set("state", "level15");
+                play.Frames(5);
+                play.Press(Keys.Enter, 1);
+                play.Click(570, 53);
+                Assert.Equal("level12", play.State);
+                Assert.True(play.Get<bool>("has_soup"));
+                Assert.False(play.Get<bool>("submenu_active"));
+            }
+        }
+
+        [Fact]
         public void Load_game_with_no_save_file_leaves_the_game_on_the_title_as_it_was()
         {
             using (Play play = new Play())
