@@ -32,6 +32,16 @@ namespace Yoyo_Hand_ver1.Tests
             play.Frames(1);
         }
 
+        // Equips the buzzsaw yo-yo and throws it long enough to reach a tree strip.
+        static void CutWithTheBuzzsaw(Play play)
+        {
+            play.Set("buzzsaw_yoyo_get", true);
+            play.Set("buzzsaw_yoyo_equiped", true);
+            play.Hold(Keys.Space);
+            play.Frames(12);
+            play.Release(Keys.Space);
+        }
+
         static void AssertExit(Play play, string level, int number)
         {
             play.Frames(2);
@@ -151,11 +161,7 @@ namespace Yoyo_Hand_ver1.Tests
                 Place(play, 260, 552);
                 play.Press(Keys.Left, 30);
                 Assert.True(Hero(play).X >= 246);
-                play.Set("buzzsaw_yoyo_get", true);
-                play.Set("buzzsaw_yoyo_equiped", true);
-                play.Hold(Keys.Space);
-                play.Frames(12);
-                play.Release(Keys.Space);
+                CutWithTheBuzzsaw(play);
                 Assert.True(play.Get<bool>("tree_cut_down"));
                 Assert.True(play.Get<int>("yoyo_magic") < 100);
                 play.Press(Keys.Left, 120);
@@ -262,7 +268,6 @@ namespace Yoyo_Hand_ver1.Tests
                 play.Frames(2);
                 Place(play, 1140, 552);
                 AssertExit(play, "extra_boss_cutsceen1", 16);
-                Assert.Equal("extra_boss_cutsceen1", play.State);
             }
         }
 
@@ -326,11 +331,7 @@ namespace Yoyo_Hand_ver1.Tests
 
                 Place(play, 360, 202);
                 play.Press(Keys.Left, 1);
-                play.Set("buzzsaw_yoyo_get", true);
-                play.Set("buzzsaw_yoyo_equiped", true);
-                play.Hold(Keys.Space);
-                play.Frames(12);
-                play.Release(Keys.Space);
+                CutWithTheBuzzsaw(play);
                 play.Frames(1);
                 Assert.True(play.Get<bool>("lumberhand_quest_complete"));
 

@@ -93,11 +93,6 @@ namespace Yoyo_Hand_ver1.Tests
 
         public Rectangle Rect(string name) { return Get<Rectangle>(name); }
 
-        public void Call(string method)
-        {
-            typeof(Game1).GetMethod(method, Any).Invoke(Game, null);
-        }
-
         public void Dispose()
         {
             keys.Clear();
