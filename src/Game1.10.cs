@@ -429,8 +429,11 @@ namespace Yoyo_Hand_ver1
                  if (babyhand_talkto1 == true)
                  {
                      // After the talk, the baby hand's width shrinks by 1 each frame, from 60 down
-                     // to 0. If it kept going it would turn negative. Nothing shown here stops it.
-                     babyhand_rect.Width = babyhand_rect.Width - 1;
+                     // to 0.
+                     if (babyhand_rect.Width > 0)
+                     {
+                         babyhand_rect.Width = babyhand_rect.Width - 1;
+                     }
                  }
 
                  if (talk == true)

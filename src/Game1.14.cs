@@ -596,6 +596,8 @@ namespace Yoyo_Hand_ver1
                 if (gameover_timer > 40)
                 {
                     gameover_timer = 0;
+                    // A button still held from play is not a click on the game-over screen.
+                    left_click_up = false;
                     state = GameState.gameover_screen;
                 }
             }
@@ -720,15 +722,15 @@ namespace Yoyo_Hand_ver1
                     yoyohand_throw1_rect.X = yoyohand_throw2_rect.X = yoyohand_stading_rect.X;
                     yoyohand_throw3_rect.X = yoyohand_throw4_rect.X = yoyohand_stading_rect.X;
                 }
-                // Frame timings facing left: positions change at throw_timer 0, 2, 5, 8, 11, 14
+                // Frame timings facing left: positions change at throw_timer 1, 2, 5, 8, 11, 14
                 // and 17, out to X-57 at 8 and back, which lines each frame up with the hero's
-                // right edge. throw_timer is already 1 on the first held frame, so the step at 0
-                // never runs while Space is held.
+                // right edge. The hit box stands at X-57 from the first held frame.
                 if (face_right == false)
                 {
-                    if (throw_timer == 0)
+                    if (throw_timer == 1)
                     {
                         yoyohand_throw1_rect.X = yoyohand_stading_rect.X + 25;
+                        yoyohand_throw4_rect.X = yoyohand_stading_rect.X - 57;
                     }
                     if (throw_timer == 2)
                     {
@@ -758,7 +760,18 @@ namespace Yoyo_Hand_ver1
                 }
             }
 
-
+            // Magic comes back 1 every 10 frames of play, up to the width of the bar in use, 100
+            // or 200. The slider's right edge stands at X 200 + yoyo_magic.
+            magic_refill_timer += 1;
+            if (magic_refill_timer > 9)
+            {
+                magic_refill_timer = 0;
+                if (yoyo_magic < magic_meter_number * 100)
+                {
+                    yoyo_magic += 1;
+                }
+            }
+            magic_slider_rect.X = 190 + yoyo_magic;
           
         }
         

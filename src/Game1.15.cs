@@ -88,6 +88,10 @@ namespace Yoyo_Hand_ver1
 
                 if (extra_boss1_dead == false)
                 {
+                    // The boss health bar and its slider show only while the boss is alive.
+                    spriteBatch.Draw(boss_bar_tex, boss_bar_rect, Color.White);
+                    spriteBatch.Draw(magic_slider_texture, boss_bar_slider_rect, Color.White);
+
                     // Hive frames switch every 5 ticks: 0-4, 5-9, 10-14, 15-19. At 20 or more no
                     // hive frame is drawn here.
                     if (waspking_hive_timer < 5)

@@ -119,12 +119,35 @@ namespace Yoyo_Hand_ver1
                     if (Mouse.GetState().LeftButton == ButtonState.Pressed)
                     {
                         // New Game, the same box that title_draw_method lights up. Play begins in
-                        // the house, level 10, with the starting lives and magic.
+                        // the house, level 10. Every field that a load sets goes back to its start
+                        // value, so a game played before leaves nothing behind.
                         if (Mouse.GetState().X > 500 && Mouse.GetState().Y > 300
                         && Mouse.GetState().X < 600 && Mouse.GetState().Y < 350)
                         {
                             lives = 3;
                             yoyo_magic = 100;
+                            magic_meter_number = 1;
+                            yoyohand_stading_rect.Location = new Point(350, 540);
+                            enemy_hit_check1 = enemy_hit_check2 = enemy_hit_check3 = false;
+                            enemy_hit_check4 = enemy_hit_check5 = enemy_hit_check6 = false;
+                            wasprect1_1.Location = wasprect1_2.Location = wasprect1_3.Location = Point.Zero;
+                            mole1_rect1.Location = mole1_rect2.Location = mole1_rect3.Location = Point.Zero;
+                            babyhand_rect.Location = grandpa_hand_rect.Location = Point.Zero;
+                            soup_rect.Location = new Point(20, 400);
+                            has_soup = false;
+                            has_map = true;
+                            has_crown = false;
+                            has_spring_yoyo = false;
+                            buzzsaw_yoyo_get = false;
+                            spring_yoyo_equiped = false;
+                            buzzsaw_yoyo_equiped = false;
+                            boss1_dead = false;
+                            extra_boss1_dead = false;
+                            reverse_entrance = false;
+                            babyhand_talkto1 = false;
+                            deputy_hand_quest_complete = false;
+                            talk_to_lumber_hand = false;
+                            lumberhand_quest_complete = false;
                             initialize_level_positions = false;
                             submenu_active = false;
                             state_int = 10;
@@ -133,10 +156,11 @@ namespace Yoyo_Hand_ver1
                         }
 
                         // Load Game. state_int, as set by the load, is a level number and picks
-                        // the level; with no save it is unchanged and the title stays.
+                        // the level; with no save it stays 0 and the title stays.
                         if (Mouse.GetState().X > 500 && Mouse.GetState().Y > 400
                         && Mouse.GetState().X < 600 && Mouse.GetState().Y < 450)
                         {
+                            state_int = 0;
                             InitiateLoad();
                             initialize_level_positions = false;
                             submenu_active = false;

@@ -63,8 +63,7 @@ namespace Yoyo_Hand_ver1
                         boss_bar_rect.Height = 25;
 
                         // The slider's X follows health. At 100 health it sits at 1090, the right
-                        // end of the bar that spans 1000 to 1100. At 50 health it would sit at
-                        // 1040. It is placed only here, when the level is set up.
+                        // end of the bar that spans 1000 to 1100. At 50 health it sits at 1040.
                         boss_bar_slider_rect.X = wasp_king_health + 990;
                         boss_bar_slider_rect.Y = -10;
                         boss_bar_slider_rect.Height = 40;
@@ -351,6 +350,8 @@ namespace Yoyo_Hand_ver1
 
                 if (extra_boss1_dead == false)
                 {
+                    boss_bar_slider_rect.X = wasp_king_health + 990;
+
                     wasp_king_timer += 1;
                     // wasp_king_timer counts 0 to 59 and then wraps. Clearing stinger_picked on
                     // the wrap allows one new stinger per 60-frame cycle, which is launched at
@@ -398,7 +399,8 @@ namespace Yoyo_Hand_ver1
                         wasp_king_face_right = false;
                     }
 
-                    if (yoyohand_throw4_rect.Intersects(waspking_hive_rect))
+                    // Only a throw in progress hits the hive, as in level 16.
+                    if (yoyohand_throw4_rect.Intersects(waspking_hive_rect) && yoyo_throw_check == true)
                     {
 
                         if (waspking_hive_hit == false)

@@ -137,7 +137,8 @@ namespace Yoyo_Hand_ver1
                 }
 
                 // Load button (477 < X < 665). initialize_level_positions is cleared so the loaded
-                // level puts its actors back at their starting places on its next update.
+                // level puts its actors back at their starting places on its next update, and
+                // level 15's own update does not run in this frame.
                 // state_int, as set by the load, picks the level; a value outside 10 to 15 leaves
                 // state unchanged.
                 if (Mouse.GetState().X > 477 && Mouse.GetState().X < 665)
@@ -187,6 +188,7 @@ namespace Yoyo_Hand_ver1
                                 // click.
                                 submenu_active = false;
                                 left_click_up = false;
+                                return;
                             }
                         }
                     }

@@ -179,6 +179,8 @@ namespace Yoyo_Hand_ver1.Tests
                 play.Frames(245);
                 Assert.Equal(4, play.Get<int>("lives"));
                 Assert.True(play.Get<bool>("babyhand_talkto1"));
+                play.Frames(70);
+                Assert.Equal(0, play.Rect("babyhand_rect").Width);
                 Place(play, 1100, 552);
                 AssertExit(play, "boss1cutsceen", 15);
             }
@@ -293,8 +295,13 @@ namespace Yoyo_Hand_ver1.Tests
                 Assert.Equal(100, play.Get<int>("wasp_king_health"));
                 Point hero = Hero(play);
                 play.Set("waspking_hive_rect", new Rectangle(hero.X + 70, hero.Y - 20, 100, 100));
+                // A throw box left from an ended throw does not hit the hive.
+                play.Set("yoyohand_throw4_rect", new Rectangle(hero.X, hero.Y, 125, 57));
+                play.Frames(2);
+                Assert.Equal(100, play.Get<int>("wasp_king_health"));
                 Throw(play);
                 Assert.Equal(50, play.Get<int>("wasp_king_health"));
+                Assert.Equal(1040, play.Rect("boss_bar_slider_rect").X);
 
                 Place(play, 300, 552);
                 play.Frames(2);

@@ -1,5 +1,6 @@
 using System.IO;
 using System.Reflection;
+using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Input;
 using Xunit;
 
@@ -76,6 +77,9 @@ namespace Yoyo_Hand_ver1.Tests
                 Assert.Equal("level12", play.State);
                 Assert.True(play.Get<bool>("has_soup"));
                 Assert.False(play.Get<bool>("submenu_active"));
+                // Level 12 places the hero itself; level 15's update did not run first.
+                Assert.Equal(12, play.Get<int>("state_int"));
+                Assert.Equal(new Point(150, 202), play.Rect("yoyohand_stading_rect").Location);
             }
         }
 
@@ -85,6 +89,7 @@ namespace Yoyo_Hand_ver1.Tests
             using (Play play = new Play())
             {
                 play.Set("lives", 2);
+                play.Set("state_int", 11);
                 play.Frames(120);
                 play.Click(550, 425);
                 Assert.Equal("titlescreen", play.State);
