@@ -91,8 +91,8 @@ namespace Yoyo_Hand_ver1
 
 
 
-                     // Only mole3_rect1 is used for contact and yoyo hits further down, while the
-                     // kill block below zeroes mole1_rect1.
+                     // mole3_rect1 is used for contact and yoyo hits further down, and the kill
+                     // block below zeroes it with mole1_rect1.
                      mole1_rect1.Width = 50;
                      mole1_rect1.Height = 25;
                      mole2_rect1.Width = 50;
@@ -149,6 +149,8 @@ namespace Yoyo_Hand_ver1
                      mole1_rect1.Y = 0;
                      mole1_rect1.Height = 0;
                      mole1_rect1.Width = 0;
+                     mole3_rect1.Height = 0;
+                     mole3_rect1.Width = 0;
                  }
                  #endregion
 
@@ -206,9 +208,8 @@ namespace Yoyo_Hand_ver1
 
 
 
-                 // Contact is tested on mole3_rect1, but only mole1_rect1 is zeroed on a kill.
-                 // mole3_rect1 keeps its size, and that size is set again every frame while the
-                 // mole is alive.
+                 // Contact is tested on mole3_rect1, which is zeroed on a kill, and its size is
+                 // set again every frame while the mole is alive.
                  if (mole3_rect1.Intersects(yoyohand_stading_rect) == true)
                  {
                      enemy_hit_check4 = true;

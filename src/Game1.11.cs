@@ -134,6 +134,10 @@ namespace Yoyo_Hand_ver1
                     mole1_rect1.Height = 0;
 
                     mole1_rect1.Width = 0;
+
+                    mole3_rect1.Height = 0;
+
+                    mole3_rect1.Width = 0;
                 }
 
                 if (enemy_hit_check5 == false)
@@ -156,6 +160,10 @@ namespace Yoyo_Hand_ver1
                     mole1_rect2.Height = 0;
 
                     mole1_rect2.Width = 0;
+
+                    mole3_rect2.Height = 0;
+
+                    mole3_rect2.Width = 0;
                 }
 
                 if (enemy_hit_check6 == false)
@@ -178,6 +186,10 @@ namespace Yoyo_Hand_ver1
                     mole1_rect3.Height = 0;
 
                     mole1_rect3.Width = 0;
+
+                    mole3_rect3.Height = 0;
+
+                    mole3_rect3.Width = 0;
                 }
 
                 // Records the current level number every frame, so a save made from the menu lands

@@ -141,15 +141,16 @@ namespace Yoyo_Hand_ver1
                     wasprect1_1.X = 0;
                     wasprect1_1.Y = 0;
                 }
-                // Only mole1_rect1 is shrunk here, while the collision tests below use
-                // mole3_rect1. mole3 keeps its 50x50 size, so it can still touch the hero after
-                // enemy_hit_check4 is set.
+                // The collision tests below use mole3_rect1, so it is shrunk with mole1_rect1
+                // and the dead mole can no longer touch the hero.
                 if (enemy_hit_check4 == true)
                 {
                     mole1_rect1.X = 0;
                     mole1_rect1.Y = 0;
                     mole1_rect1.Width = 0;
                     mole1_rect1.Height = 0;
+                    mole3_rect1.Width = 0;
+                    mole3_rect1.Height = 0;
                 }
                 if (enemy_hit_check4 == false)
                 {

@@ -197,9 +197,9 @@ namespace Yoyo_Hand_ver1
                     if (lightning_overcoat_timer > 1004)
                         if (lightning_overcoat_timer < 1010)
                         {
-                            // This is called on each of the five flash frames, so the thunder is
-                            // started again on every one of them.
-                            MediaPlayer.Play(thunder_sound);
+                            // The thunder starts on the first of the five flash frames only.
+                            if (lightning_overcoat_timer == 1005)
+                                MediaPlayer.Play(thunder_sound);
                             spriteBatch.Draw(lightning_overcoat_2_tex, forest_backgorund_rect, Color.White);
                         }
                     if (lightning_overcoat_timer > 1015)

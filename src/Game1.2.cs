@@ -175,9 +175,6 @@ namespace Yoyo_Hand_ver1
                     (SaveGame)serializer.Deserialize(readstream);
 
                 readstream.Close();
-                // The container is disposed only when a file was found. If no file exists, it
-                // stays open.
-                container.Dispose();
 
                 
 
@@ -250,6 +247,8 @@ namespace Yoyo_Hand_ver1
 
                 magic_meter_number = savedGame.magic_meter_number_save;
             }
+            // Disposed with or without a save file, so the device can open the container again.
+            container.Dispose();
         }
 
 

@@ -108,13 +108,15 @@ namespace Yoyo_Hand_ver1
 
                 if (enemy_hit_check4 == true)
                 {
-                    // A hit mole is removed by collapsing its rectangle to zero size at the
+                    // A hit mole is removed by collapsing its rectangles to zero size at the
                     // origin. A zero-size rectangle cannot intersect anything, so it stops both
                     // hurting and being hit.
                     mole1_rect1.X = 0;
                     mole1_rect1.Y = 0;
                     mole1_rect1.Width = 0;
                     mole1_rect1.Height = 0;
+                    mole3_rect1.Width = 0;
+                    mole3_rect1.Height = 0;
                 }
 
                 // The mole cycle counts from 0 to 409 and then wraps, giving 410 frames per cycle.

@@ -53,9 +53,11 @@ namespace Yoyo_Hand_ver1
                     mole1_rect1.Y = 0;
                     mole1_rect1.Width = 0;
                     mole1_rect1.Height = 0;
+                    mole3_rect1.Width = 0;
+                    mole3_rect1.Height = 0;
                 }
-                // Only mole1_rect1 is shrunk on defeat, while these sizes are set again every
-                // frame the mole is alive.
+                // mole1_rect1 and mole3_rect1 are shrunk on defeat, while these sizes are set
+                // again every frame the mole is alive.
                 if (!enemy_hit_check4)
                 {
                     mole1_rect1.Width = 50;

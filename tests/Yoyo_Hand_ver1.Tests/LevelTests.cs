@@ -86,6 +86,8 @@ namespace Yoyo_Hand_ver1.Tests
                 Throw(play);
                 Assert.True(play.Get<bool>("enemy_hit_check4"));
                 Assert.Equal(3, play.Get<int>("lives"));
+                // The dead mole's contact box is gone too.
+                Assert.True(play.Rect("mole3_rect1").IsEmpty);
 
                 // On the ground the step is a wall; on the step the hero walks.
                 Place(play, 600, 552);
@@ -157,6 +159,8 @@ namespace Yoyo_Hand_ver1.Tests
                 play.Frames(1);
                 Assert.Equal(2, play.Get<int>("lives"));
                 Assert.True(play.Get<bool>("enemy_hit_check5"));
+                play.Frames(1);
+                Assert.True(play.Rect("mole3_rect2").IsEmpty);
 
                 Place(play, 260, 552);
                 play.Press(Keys.Left, 30);
