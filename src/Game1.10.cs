@@ -36,7 +36,7 @@ namespace Yoyo_Hand_ver1
                  // that reaches the title screen still counts as a fresh click there.
                  if (Mouse.GetState().X > 743 & Mouse.GetState().X < 932 & Mouse.GetState().Y > 34 & Mouse.GetState().Y < 72 & left_click_up == true & Mouse.GetState().LeftButton == ButtonState.Pressed)
                  {
-                     this.state = GameState.titlescreen;
+                     state = GameState.titlescreen;
                  }
                  // Save button. Clearing left_click_up stops a held click from calling
                  // InitiateSave once per frame.

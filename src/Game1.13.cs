@@ -470,7 +470,7 @@ namespace Yoyo_Hand_ver1
 
                 // The shared player update runs after every collision test, so it sees this
                 // frame's block_collision and jump_timer values.
-                this.yoyohand_ingame_method_update();
+                yoyohand_ingame_method_update();
             }
             // The key state is returned unchanged.
             return keys;

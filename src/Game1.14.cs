@@ -274,122 +274,122 @@ namespace Yoyo_Hand_ver1
                 block_collision = false;
                 // The hero is tested against each floor block at Y 600 in turn. Touching any of
                 // them resets jump_timer, so a new jump can start.
-                if (this.yoyohand_stading_rect.Intersects((this.block_150_600_rect)) == true)//begin collision dectection with each block to the jump stops when collision is detected with a block
+                if (yoyohand_stading_rect.Intersects(block_150_600_rect) == true)//begin collision dectection with each block to the jump stops when collision is detected with a block
                 {
                     jump_timer = 0;
                     block_collision = true;
                 }
-                if (this.yoyohand_stading_rect.Intersects((this.block_100_600_rect)) == true)
+                if (yoyohand_stading_rect.Intersects(block_100_600_rect) == true)
                 {
                     jump_timer = 0;
                     block_collision = true;
                 }
-                if (this.yoyohand_stading_rect.Intersects((this.block_0_600_rect)) == true)
+                if (yoyohand_stading_rect.Intersects(block_0_600_rect) == true)
                 {
                     jump_timer = 0;
                     block_collision = true;
                 }
-                if (this.yoyohand_stading_rect.Intersects((this.block_50_600_rect)) == true)
+                if (yoyohand_stading_rect.Intersects(block_50_600_rect) == true)
                 {
                     jump_timer = 0;
                     block_collision = true;
                 }
-                if (this.yoyohand_stading_rect.Intersects((this.block_200_600_rect)) == true)
+                if (yoyohand_stading_rect.Intersects(block_200_600_rect) == true)
                 {
                     jump_timer = 0;
                     block_collision = true;
                 }
-                if (this.yoyohand_stading_rect.Intersects((this.block_250_600_rect)) == true)
+                if (yoyohand_stading_rect.Intersects(block_250_600_rect) == true)
                 {
                     jump_timer = 0;
                     block_collision = true;
                 }
-                if (this.yoyohand_stading_rect.Intersects((this.block_300_600_rect)) == true)
+                if (yoyohand_stading_rect.Intersects(block_300_600_rect) == true)
                 {
                     jump_timer = 0;
                     block_collision = true;
                 }
-                if (this.yoyohand_stading_rect.Intersects((this.block_350_600_rect)) == true)
+                if (yoyohand_stading_rect.Intersects(block_350_600_rect) == true)
                 {
                     jump_timer = 0;
                     block_collision = true;
                 }
-                if (this.yoyohand_stading_rect.Intersects((this.block_400_600_rect)) == true)
+                if (yoyohand_stading_rect.Intersects(block_400_600_rect) == true)
                 {
                     jump_timer = 0;
                     block_collision = true;
                 }
-                if (this.yoyohand_stading_rect.Intersects((this.block_450_600_rect)) == true)
+                if (yoyohand_stading_rect.Intersects(block_450_600_rect) == true)
                 {
                     jump_timer = 0;
                     block_collision = true;
                 }
-                if (this.yoyohand_stading_rect.Intersects((this.block_500_600_rect)) == true)
+                if (yoyohand_stading_rect.Intersects(block_500_600_rect) == true)
                 {
                     jump_timer = 0;
                     block_collision = true;
                 }
-                if (this.yoyohand_stading_rect.Intersects((this.block_550_600_rect)) == true)
+                if (yoyohand_stading_rect.Intersects(block_550_600_rect) == true)
                 {
                     jump_timer = 0;
                     block_collision = true;
                 }
-                if (this.yoyohand_stading_rect.Intersects((this.block_600_600_rect)) == true)
+                if (yoyohand_stading_rect.Intersects(block_600_600_rect) == true)
                 {
                     jump_timer = 0;
                     block_collision = true;
                 }
-                if (this.yoyohand_stading_rect.Intersects((this.block_650_600_rect)) == true)
+                if (yoyohand_stading_rect.Intersects(block_650_600_rect) == true)
                 {
                     jump_timer = 0;
                     block_collision = true;
                 }
-                if (this.yoyohand_stading_rect.Intersects((this.block_700_600_rect)) == true)
+                if (yoyohand_stading_rect.Intersects(block_700_600_rect) == true)
                 {
                     jump_timer = 0;
                     block_collision = true;
                 }
-                if (this.yoyohand_stading_rect.Intersects((this.block_750_600_rect)) == true)
+                if (yoyohand_stading_rect.Intersects(block_750_600_rect) == true)
                 {
                     jump_timer = 0;
                     block_collision = true;
                 }
-                if (this.yoyohand_stading_rect.Intersects((this.block_800_600_rect)) == true)
+                if (yoyohand_stading_rect.Intersects(block_800_600_rect) == true)
                 {
                     jump_timer = 0;
                     block_collision = true;
                 }
-                if (this.yoyohand_stading_rect.Intersects((this.block_850_600_rect)) == true)
+                if (yoyohand_stading_rect.Intersects(block_850_600_rect) == true)
                 {
                     jump_timer = 0;
                     block_collision = true;
                 }
-                if (this.yoyohand_stading_rect.Intersects((this.block_900_600_rect)) == true)
+                if (yoyohand_stading_rect.Intersects(block_900_600_rect) == true)
                 {
                     jump_timer = 0;
                     block_collision = true;
                 }
-                if (this.yoyohand_stading_rect.Intersects((this.block_950_600_rect)) == true)
+                if (yoyohand_stading_rect.Intersects(block_950_600_rect) == true)
                 {
                     jump_timer = 0;
                     block_collision = true;
                 }
-                if (this.yoyohand_stading_rect.Intersects((this.block_1000_600_rect)) == true)
+                if (yoyohand_stading_rect.Intersects(block_1000_600_rect) == true)
                 {
                     jump_timer = 0;
                     block_collision = true;
                 }
-                if (this.yoyohand_stading_rect.Intersects((this.block_1050_600_rect)) == true)
+                if (yoyohand_stading_rect.Intersects(block_1050_600_rect) == true)
                 {
                     jump_timer = 0;
                     block_collision = true;
                 }
-                if (this.yoyohand_stading_rect.Intersects((this.block_1100_600_rect)) == true)
+                if (yoyohand_stading_rect.Intersects(block_1100_600_rect) == true)
                 {
                     jump_timer = 0;
                     block_collision = true;
                 }
-                if (this.yoyohand_stading_rect.Intersects((this.block_1150_600_rect)) == true)
+                if (yoyohand_stading_rect.Intersects(block_1150_600_rect) == true)
                 {
                     jump_timer = 0;
                     block_collision = true;
@@ -399,7 +399,7 @@ namespace Yoyo_Hand_ver1
                 // input is then pushed back 2px, which cancels the shared update's 2px step and
                 // acts as a wall. These checks use the keys passed in, while the shared update
                 // reads the keyboard again.
-                if (this.yoyohand_stading_rect.Intersects((this.block_700_550_rect)) == true)
+                if (yoyohand_stading_rect.Intersects(block_700_550_rect) == true)
                 {
                     jump_timer = 0;
                     block_collision = true;
@@ -415,7 +415,7 @@ namespace Yoyo_Hand_ver1
                         }
                     }
                 }
-                if (this.yoyohand_stading_rect.Intersects((this.block_750_550_rect)) == true)
+                if (yoyohand_stading_rect.Intersects(block_750_550_rect) == true)
                 {
                     jump_timer = 0;
                     block_collision = true;
@@ -431,7 +431,7 @@ namespace Yoyo_Hand_ver1
                         }
                     }
                 }
-                if (this.yoyohand_stading_rect.Intersects((this.block_800_550_rect)) == true)
+                if (yoyohand_stading_rect.Intersects(block_800_550_rect) == true)
                 {
                     jump_timer = 0;
                     block_collision = true;
@@ -447,7 +447,7 @@ namespace Yoyo_Hand_ver1
                         }
                     }
                 }
-                if (this.yoyohand_stading_rect.Intersects((this.block_850_550_rect)) == true)
+                if (yoyohand_stading_rect.Intersects(block_850_550_rect) == true)
                 {
                     jump_timer = 0;
                     block_collision = true;
@@ -463,7 +463,7 @@ namespace Yoyo_Hand_ver1
                         }
                     }
                 }
-                if (this.yoyohand_stading_rect.Intersects((this.block_900_550_rect)) == true)
+                if (yoyohand_stading_rect.Intersects(block_900_550_rect) == true)
                 {
                     jump_timer = 0;
                     block_collision = true;
@@ -480,7 +480,7 @@ namespace Yoyo_Hand_ver1
                     }
                 }
                 // Second step of the stair, with the same wall rule at the 490 threshold.
-                if (this.yoyohand_stading_rect.Intersects((this.block_750_500_rect)) == true)
+                if (yoyohand_stading_rect.Intersects(block_750_500_rect) == true)
                 {
                     jump_timer = 0;
                     block_collision = true;
@@ -496,7 +496,7 @@ namespace Yoyo_Hand_ver1
                         }
                     }
                 }
-                if (this.yoyohand_stading_rect.Intersects((this.block_800_500_rect)) == true)
+                if (yoyohand_stading_rect.Intersects(block_800_500_rect) == true)
                 {
                     jump_timer = 0;
                     block_collision = true;
@@ -512,7 +512,7 @@ namespace Yoyo_Hand_ver1
                         }
                     }
                 }
-                if (this.yoyohand_stading_rect.Intersects((this.block_850_500_rect)) == true)
+                if (yoyohand_stading_rect.Intersects(block_850_500_rect) == true)
                 {
                     jump_timer = 0;
                     block_collision = true;
@@ -529,7 +529,7 @@ namespace Yoyo_Hand_ver1
                     }
                 }
                 // Top step, wall rule at the 440 threshold.
-                if (this.yoyohand_stading_rect.Intersects((this.block_800_450_rect)) == true)
+                if (yoyohand_stading_rect.Intersects(block_800_450_rect) == true)
                 {
                     jump_timer = 0;
                     block_collision = true;

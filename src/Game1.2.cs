@@ -168,7 +168,7 @@ namespace Yoyo_Hand_ver1
             // lives and 100 magic.
             if (container.FileExists(filename))
             {
-                Stream readstream = container.OpenFile(filename, System.IO.FileMode.Open);
+                Stream readstream = container.OpenFile(filename, FileMode.Open);
                 XmlSerializer serializer =
                     new XmlSerializer(typeof(SaveGame));
                 SaveGame savedGame =

@@ -11,7 +11,7 @@ namespace Yoyo_Hand_ver1
         /// Runs one frame of level 17 and returns the keyboard state it was given, unchanged; the
         /// caller passes it in so the wall checks below can read the arrow keys.
         /// </summary>
-        private Microsoft.Xna.Framework.Input.KeyboardState level17_update_method(Microsoft.Xna.Framework.Input.KeyboardState keys)
+        private KeyboardState level17_update_method(KeyboardState keys)
         {
             // The submenu is updated before the check below, so opening the pause menu this frame
             // already stops the rest of the level logic.
